@@ -1,7 +1,13 @@
+using System;
+using System.Collections.Generic;
+
 namespace command1
 {
     class Program
     {
+        static List<string> deck = new List<string>();
+        static List<string> discardPile = new List<string>();
+
         static void Main(string[] args)
         {
             cardType[] unselectedCards = new cardType[20];
@@ -15,6 +21,9 @@ namespace command1
 
             int turns = 1; // counts how many turns have been done during the game
 
+            for (int i = 0; i < 10; i++)
+                discardPile.Add(i < 7 ? "copper" : "estate");
+
             while (repeat)
             {
                 //accesses a player using the modulo logic
@@ -25,9 +34,9 @@ namespace command1
                 // The order is reset, discard, then draw, so each turn starts from money 0 and
                 // actions 1 with a fresh hand.
                 players[turns % 1].drawCards(5);
+                Console.WriteLine("turn " + turns + ": " + string.Join(", ", players[turns % 1].hand));
                 // The loop keeps running only while gameEnds returns true, so its result means
-                // "keep playing" rather than "game over"; as written it returns false and the loop
-                // stops after one turn.
+                // "keep playing" rather than "game over"; it returns true only when the player answers y.
                 repeat = gameEnds();
                 turns++;
             }
@@ -56,6 +65,7 @@ namespace command1
             public string name;
             public int money;
             public int actions;
+            public List<string> hand = new List<string>();
 
             public bool reset()
             {
@@ -72,17 +82,29 @@ namespace command1
             public bool drawCards(int amountOfCards)
             {
                 /*
-                reshuffles when the deck is empty
+                draws cards from the top of the deck into the hand, reshuffling when the deck is empty
                 */
 
-                if (deckEmpty())
-                    shuffleCards();
+                for (int i = 0; i < amountOfCards; i++)
+                {
+                    if (deckEmpty())
+                        shuffleCards();
+                    hand.Add(deck[0]);
+                    deck.RemoveAt(0);
+                }
 
             return true;
             }
 
             public bool discardHand()
             {
+                /*
+                moves the hand onto the discard pile
+                */
+
+                discardPile.AddRange(hand);
+                hand.Clear();
+
             return true;
             }
         }
@@ -112,16 +134,32 @@ namespace command1
 
         private static bool gameEnds()
         {
-            return false;
+            /*
+            asks whether to play another turn, true only for y
+            */
+
+            Console.Write("play another turn? (y/n) ");
+            return Console.ReadLine() == "y";
         }
 
         private static bool deckEmpty()
         {
-            return true;
+            return deck.Count == 0;
         }
 
         private static bool shuffleCards()
         {
+            /*
+            moves the discard pile into the deck in random order
+            */
+
+            while (discardPile.Count > 0)
+            {
+                int i = Random.Shared.Next(discardPile.Count);
+                deck.Add(discardPile[i]);
+                discardPile.RemoveAt(i);
+            }
+
             return true;
         }
 

@@ -27,14 +27,14 @@ namespace command1
             while (repeat)
             {
                 //accesses a player using the modulo logic
-                players[turns % 1].reset();
+                players[turns % players.Length].reset();
                 // With one player, turns % 1 is always 0, so every turn uses players[0]; the
                 // divisor has to match players.Length for turns to rotate.
-                players[turns % 1].discardHand();
+                players[turns % players.Length].discardHand();
                 // The order is reset, discard, then draw, so each turn starts from money 0 and
                 // actions 1 with a fresh hand.
-                players[turns % 1].drawCards(5);
-                Console.WriteLine("turn " + turns + ": " + string.Join(", ", players[turns % 1].hand));
+                players[turns % players.Length].drawCards(5);
+                Console.WriteLine("turn " + turns + ": " + string.Join(", ", players[turns % players.Length].hand));
                 // The loop keeps running only while gameEnds returns true, so its result means
                 // "keep playing" rather than "game over"; it returns true only when the player answers y.
                 repeat = gameEnds();
